@@ -6,7 +6,7 @@ using Facebook.Unity;
 public static class FBShare
 {
     private static readonly string ServerURL = "http://game-server.example/cookie_jam_2/";
-    private static FacebookDelegate<IShareResult> ht;
+    private static FacebookDelegate<IShareResult> shareCallback;
         public static void ShareBrag () {
             string serverUrl = ServerURL + "sharing/share.php";
             int star =0;
@@ -21,10 +21,10 @@ public static class FBShare
             string description = "I am on a roll! I earned " +star +" stars when completing level "+level+" in Cookie Blast Mania! Play for free and see how you measure up!";
     
             // The callback delegate is built once and reused for every later share.
-            if (ht == null) {
-                ht = ShareCallback;
+            if (shareCallback == null) {
+                shareCallback = ShareCallback;
             }
-            FB.ShareLink (serverUrlUri, caption, description, null, ht);
+            FB.ShareLink (serverUrlUri, caption, description, null, shareCallback);
         }
 
 	private static void ShareCallback(IShareResult result)
