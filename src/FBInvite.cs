@@ -8,13 +8,11 @@ public static class FBInvite {
 		System.Uri appLinkUrl = new System.Uri ("http://games.example/cookie_jam_2/sharing/invite.php");
 		System.Uri previewImageUrl = new System.Uri ("http://games.example/cookie_jam_2/sharing/share.png");
 
-		System.Uri appLink = appLinkUrl;
-		System.Uri previewImage = previewImageUrl;
 		// Built once, then reused by every later invite.
 		if (inviteCallback == null) {
 			inviteCallback = new FacebookDelegate<IAppInviteResult> (AppInviteCallback);
 		}
-		FB.Mobile.AppInvite (appLink, previewImage, inviteCallback);
+		FB.Mobile.AppInvite (appLinkUrl, previewImageUrl, inviteCallback);
 	}
 
 	private static void AppInviteCallback (IAppInviteResult result) {
